@@ -1,0 +1,12 @@
+namespace IxbeRia.AddIns.Common
+{
+	public enum ChatClientType
+	{
+		NONE = 0,
+		ADMINISTRATOR = 1,
+		AGENT = 2,
+		END_USER = 3,
+		SUPERVISOR = 4,
+		UNKNOWN = 5,
+	}
+}
