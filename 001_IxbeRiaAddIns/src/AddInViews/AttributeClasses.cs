@@ -1,7 +1,8 @@
 /*
  * Defines two attributes that carry string metadata for properties: a default value and, for
  * workspace settings, a tooltip, designer name and description. AttributeUsage limits both to
- * properties, and both classes are sealed.
+ * properties, and both classes are sealed. A third, for methods, marks the factory methods that
+ * add-ins call to get data records.
  */
 using System;
 
@@ -86,5 +87,10 @@ namespace IxbeRia.AddIns.AddInViews
             get { return _description; }
             set { _description = value; }
         }
+    }
+
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class AddInViewFactoryInvocationAttribute : System.Attribute
+    {
     }
 }

@@ -108,17 +108,6 @@ namespace IxbeRia.AddIns.AddInViews
     }
     
     /// <summary>
-    /// Use in conjunction with IAppMenuButtonItem when implementing a file/administration menu addin. The AddInHost will assign the data stored in IMenuItemContext prior to the Click event.
-    /// </summary>
-    public interface IMenuItemContext
-    {
-        /// <summary>
-        /// Use to tell AddIn base type if it is running in a file/administration menu or the main workspace menu
-        /// </summary>
-        bool MenuTypeFileAdmin { get;}
-    }
-    
-    /// <summary>
     /// The Obsolete error flag is false, so existing implementations still build, with a warning.
     /// IAppMenuButton2 has the same members plus SetMenuItemContext, which is the one member an
     /// implementer has to add when moving to it.
