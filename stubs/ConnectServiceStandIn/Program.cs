@@ -4,9 +4,7 @@
  * argument (e.g. http://127.0.0.1:8733/ConnectService) until the process is stopped.
  */
 using System;
-using System.ServiceModel;
 using System.Threading;
-using Oracle.IxbeRia.Cti.ConnectService;
 
 namespace IxbeRia.Cti.ConnectServiceStandIn
 {
@@ -19,9 +17,7 @@ namespace IxbeRia.Cti.ConnectServiceStandIn
                 Console.Error.WriteLine("usage: mono ConnectServiceStandIn.exe http://127.0.0.1:PORT/ConnectService");
                 return 2;
             }
-            var host = new ServiceHost(new StandInConnectService(), new Uri(args[0]));
-            host.AddServiceEndpoint(typeof(IxbeRiaSyncPort), new BasicHttpBinding(), "");
-            host.Open();
+            StandInConnectService.Open(new Uri(args[0]));
             Console.WriteLine("Connect stand-in listening on " + args[0]);
             Thread.Sleep(Timeout.Infinite);
             return 0;

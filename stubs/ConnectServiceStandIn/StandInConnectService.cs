@@ -7,11 +7,15 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
@@ -20,7 +24,7 @@ using Oracle.IxbeRia.Cti.ConnectService;
 namespace IxbeRia.Cti.ConnectServiceStandIn
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-    public class StandInConnectService : IxbeRiaSyncPort
+    public class StandInConnectService : IxbeRiaSyncPort, IServiceBehavior, IErrorHandler
     {
         private const string IdField = "ID";
         private static readonly Regex QueryPattern = new Regex(
@@ -33,6 +37,51 @@ namespace IxbeRia.Cti.ConnectServiceStandIn
         private readonly Dictionary<string, Dictionary<string, ItemsChoiceType>> fieldKinds =
             new Dictionary<string, Dictionary<string, ItemsChoiceType>>();
         private DateTime metaDataLastChangeTime = DateTime.UtcNow;
+
+        /// <summary>
+        /// Hosts a new, empty service with BasicHttpBinding on the given address, open.
+        /// </summary>
+        public static ServiceHost Open(Uri address)
+        {
+            var service = new StandInConnectService();
+            var host = new ServiceHost(service, address);
+            host.Description.Behaviors.Add(service);
+            host.AddServiceEndpoint(typeof(IxbeRiaSyncPort), new BasicHttpBinding(), "");
+            host.Open();
+            return host;
+        }
+
+        public void AddBindingParameters(ServiceDescription description, ServiceHostBase host, Collection<ServiceEndpoint> endpoints, BindingParameterCollection parameters)
+        {
+        }
+
+        public void ApplyDispatchBehavior(ServiceDescription description, ServiceHostBase host)
+        {
+            foreach (ChannelDispatcher dispatcher in host.ChannelDispatchers)
+                dispatcher.ErrorHandlers.Add(this);
+        }
+
+        public void Validate(ServiceDescription description, ServiceHostBase host)
+        {
+        }
+
+        public bool HandleError(Exception error)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The contract gives an operation's three faults the operation's own action, so each
+        /// fault is sent with an action of its own, urn:faults.ws.ixberia.com/v1_2/XxxFault, and
+        /// the client tells them apart by their detail.
+        /// </summary>
+        public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+        {
+            var typed = error as FaultException;
+            if (typed != null && typed.GetType().IsGenericType)
+                fault = Message.CreateMessage(version, typed.CreateMessageFault(),
+                    "urn:faults.ws.ixberia.com/v1_2/" + Regex.Replace(typed.GetType().GetGenericArguments()[0].Name, "Type$", ""));
+        }
 
         public CreateResponse Create(CreateRequest request)
         {
