@@ -71,9 +71,9 @@ namespace IxbeRia.Cti.ConnectServiceStandIn
         }
 
         /// <summary>
-        /// The contract gives an operation's three faults the operation's own action, so each
-        /// fault is sent with an action of its own, urn:faults.ws.ixberia.com/v1_2/XxxFault, and
-        /// the client tells them apart by their detail.
+        /// The contract gives an operation's three faults the operation's own action, and the
+        /// client matches a fault to its contract by action; so each fault is sent with an action
+        /// of its own, urn:faults.ws.ixberia.com/v1_2/XxxFault, for the client to tell them apart.
         /// </summary>
         public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
         {
