@@ -49,6 +49,7 @@ namespace IxbeRia.Tests
             Assert.All(Supported, type => Assert.True((bool)CallFactory("IsSupported", type), type.Name));
             Assert.False(AddInViewsDataFactory.IsSupported<object>());
             Assert.False(AddInViewsDataFactory.IsSupported<IIncident>());
+            Assert.False(AddInViewsDataFactory.IsSupported<IProd2Quote2>());
         }
 
         [Fact]
@@ -138,5 +139,13 @@ namespace IxbeRia.Tests
             Assert.Null(rows.NameInDesigner);
             Assert.Equal("Rows shown", rows.Description);
         }
+    }
+}
+
+namespace IxbeRia.AddIns.AddInViews
+{
+    // A name in the factory's namespace that Create<T> builds nothing for.
+    public interface IProd2Quote2
+    {
     }
 }

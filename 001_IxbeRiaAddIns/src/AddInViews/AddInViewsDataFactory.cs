@@ -114,7 +114,6 @@ namespace IxbeRia.AddIns.AddInViews
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IOpp2Contact") ||
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IFAttachOpp") ||
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IProd2Quote") ||
-                typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IProd2Quote2") ||
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IQuote") ||
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IFAttachCO") ||
                 typeof(T).FullName.Equals("IxbeRia.AddIns.AddInViews.IReportFilter") ||
