@@ -32,7 +32,7 @@ namespace IxbeRia.AddIns.AddInViews
         [AddInViewFactoryInvocationAttribute]
         public static T Create<T>()
         {
-            //Cant' use switch because it can't switch on type
+            //Can't use switch because it can't switch on type
             Object value = null;
             // Each test is an ordinal, case-sensitive match on the namespace-qualified name, not a
             // check on type identity. The ifs are not chained with else, so every test runs, but
@@ -82,7 +82,7 @@ namespace IxbeRia.AddIns.AddInViews
             // another assembly that shares one of these full names would pass the name test but
             // throw InvalidCastException here.
             if(value != null)
-                return (T)(value);
+                return (T)value;
 
             // Reached for any T whose full name matched none of the tests, for example
             // Create<string>(), because System.String is not listed. Callers that cannot handle

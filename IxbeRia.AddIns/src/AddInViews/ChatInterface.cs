@@ -6,7 +6,7 @@ using System;
 
 namespace IxbeRia.AddIns.AddInViews
 {
-    #region OBjects
+    #region Objects
     /// <summary>
     /// Used by chat connect interface
     /// </summary>
